@@ -35,7 +35,7 @@ public static class Program
             case "click" when word.Length == 3 || word.Length == 4:
                 return Click(word[1], word[2], word.Length == 4 ? word[3] : null);
             case "key" when word.Length == 3:
-                if (!Enum.GetNames(typeof(KeyCode)).Contains(word[1]) || word[1] == "None")
+                if (!Enum.GetNames(typeof(KeyCode)).Contains(word[1]))
                     return "unknown key: " + word[1] + " (LeftArrow, RightArrow, Space, Z or X)";
                 var key = Enum.Parse<KeyCode>(word[1]);
                 Input.held.Add(key);

@@ -191,13 +191,13 @@ namespace UnityEngine
             return copy;
         }
 
-        /// <summary>Unity saves public fields and those marked SerializeField; references inside the copy point to the copy.</summary>
+        /// <summary>Unity saves the public fields; references inside the copy point to the copy.</summary>
         static void CopyFields(Object source, Object copy, Dictionary<Object, Object> map)
         {
             for (Type type = source.GetType(); type != typeof(Object); type = type.BaseType)
-                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
                 {
-                    if (!(field.IsPublic || field.IsDefined(typeof(SerializeField))) || field.IsInitOnly)
+                    if (!field.IsPublic || field.IsInitOnly)
                         continue;
                     object value = field.GetValue(source);
                     if (value is Object obj && map.TryGetValue(obj, out Object mapped))

@@ -20,15 +20,13 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public bool enabled = true;
-
-        public virtual Bounds bounds => new Bounds(transform.position, Vector3.zero);
     }
 
     public class SpriteRenderer : Renderer
     {
         public Sprite sprite;
 
-        public override Bounds bounds
+        public Bounds bounds
         {
             get
             {
@@ -46,7 +44,6 @@ namespace UnityEngine
 
         public void Play(string stateName) => state = stateName;
         public void SetBool(string name, bool value) => bools[name] = value;
-        public bool GetBool(string name) => bools.TryGetValue(name, out bool value) && value;
     }
 
     public class Animation : Behaviour { }

@@ -21,13 +21,12 @@ namespace UnityEngine
         public static int height = 1080;
     }
 
-    public enum KeyCode { None = 0, Space = 32, X = 120, Z = 122, RightArrow = 275, LeftArrow = 276 }
+    public enum KeyCode { Space = 32, X = 120, Z = 122, RightArrow = 275, LeftArrow = 276 }
 
-    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+    public enum TouchPhase { Began, Stationary, Ended }
 
     public struct Touch
     {
-        public int fingerId;
         public Vector2 position;
         public TouchPhase phase;
     }
@@ -65,8 +64,6 @@ namespace UnityEngine
         public static void SetString(string key, string value) => Values[key] = value;
 
         public static string GetString(string key, string defaultValue = "") => Values.TryGetValue(key, out string value) ? value : defaultValue;
-
-        public static bool HasKey(string key) => Values.ContainsKey(key);
 
         public static void Save() => File.WriteAllLines(file, Values.Select(p => p.Key + "\t" + p.Value));
     }

@@ -58,10 +58,10 @@ public static class GameScene
 
         foreach (string effect in new[] { "psjump", "pskitchenthing", "pstools" })
             Prefab(effect, null);
-        Make("FruitthingManager").AddComponent<FruitthingManager>().fruitthing =
-            fruitNames.Select(n => Thing(n, "Untagged", typeof(fruitthing))).ToArray();
-        foreach (GameObject fruit in named["FruitthingManager"].GetComponent<FruitthingManager>().fruitthing)
+        GameObject[] fruits = fruitNames.Select(n => Thing(n, "Untagged", typeof(fruitthing))).ToArray();
+        foreach (GameObject fruit in fruits)
             fruit.GetComponent<fruitthing>().strmyName = fruit.name;
+        Make("FruitthingManager").AddComponent<FruitthingManager>().fruitthing = fruits;
         Make("KitchenthingManager").AddComponent<KitchenthingManager>().kitchenthing =
             kitchenNames.Select(n => Thing(n, "Tagkitchen", typeof(kitchenthing))).ToArray();
         Make("ToolthingManager").AddComponent<ToolthingManager>().toolthing =

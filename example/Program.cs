@@ -141,10 +141,21 @@ public static class Program
         screen.AppendLine("fruit: " + string.Join(", ", UnityEngine.Object.FindObjectsOfType<fruitthing>().Select(f => f.strmyName + " " + Place(f.gameObject))));
         screen.AppendLine("kitchen things: " + string.Join(", ", UnityEngine.Object.FindObjectsOfType<kitchenthing>().Select(k => Name(k) + " " + Place(k.gameObject))));
         screen.AppendLine("tools: " + string.Join(", ", UnityEngine.Object.FindObjectsOfType<toolthing>().Select(k => Name(k) + " " + Place(k.gameObject))));
+        HUDManager hud = UnityEngine.Object.FindObjectsOfType<HUDManager>()[0];
+        screen.AppendLine("hud: " + string.Join(", ", new[] { hud.background, hud.newTargetFruit }.Where(g => g).Select(g => Name(g.transform))));
+        screen.AppendLine($"icons: {Icon<helmetscript>("helmet")}, {Icon<shieldscript>("shield")}, {Icon<umbrallascript>("umbrella")}");
+        screen.AppendLine("older monkey: " + Place(GameObject.Find("OldMonkey")));
+        GameObject temp = GameObject.Find("tempObject");
+        screen.AppendLine("tempObject: " + Place(temp) + string.Format(CultureInfo.InvariantCulture, " turned {0:0}", temp.transform.eulerAngles.z));
+        screen.AppendLine(string.Join(" | ", UnityEngine.Object.FindObjectsOfType<Text>().Where(t => t.gameObject.name == "LocX" || t.gameObject.name == "LocY").Select(t => t.text)));
+        screen.AppendLine("leaderboard: " + string.Join("", Social.reports.TakeLast(1).Select(r => r.board + " " + r.score)));
         screen.AppendLine("heard: " + string.Join(", ", AudioListener.heard));
         AudioListener.heard.Clear();
         return screen.ToString();
     }
+
+    static string Icon<T>(string name) where T : Component =>
+        name + string.Concat(UnityEngine.Object.FindObjectsOfType<T>().Select(i => " " + Place(i.gameObject)));
 
     static string Name(Component c) => c.gameObject.name.Replace("(Clone)", "");
 

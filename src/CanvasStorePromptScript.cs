@@ -16,8 +16,8 @@ public class CanvasStorePromptScript : MonoBehaviour {
 
 	public  Text txtvalueTotalStar;
 
-	// Use this for initialization
-	void Start () {
+	// Runs each time the store is opened
+	void OnEnable () {
 		bt.SetActive (false);	
 		// Toggles rather than sets, so it pauses only if time was running at scale 1.
 		Time.timeScale = (Time.timeScale == 1 ) ? 0 : 1;

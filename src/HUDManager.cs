@@ -83,13 +83,12 @@ public class HUDManager : MonoBehaviour {
 			// Screen-relative offset. With ratioX 0.5 and ratioY 0.5, this gives (-425, -225, 0).
 			float posX = -850*GameControl.control.ratioX;
 			float posY = -450*GameControl.control.ratioY;
-			// This writes to the array entry, which is the source object, not to newTargetFruit.
-			// The clone made above keeps the values it was copied with, and the new values appear
-			// on later Instantiate calls of this entry.
-			fruitthingHUD[2].transform.position = new Vector3(posX,posY,0);
+			// This places the clone made above; the source entry in the array keeps its own
+			// position and scale.
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
 			// The z scale is set to 0, which suits a flat sprite and leaves the object with no
 			// depth.
-			fruitthingHUD[2].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 4:
@@ -97,8 +96,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[3]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[3].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[3].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 5:
@@ -106,8 +105,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[4]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[4].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[4].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 6:
@@ -115,8 +114,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[5]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[5].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[5].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 7:
@@ -124,8 +123,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[6]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[6].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[6].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 8:
@@ -133,8 +132,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[7]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[7].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[7].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 9:
@@ -142,8 +141,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[8]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[8].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[8].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 10:
@@ -151,8 +150,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[9]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[9].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[9].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 11:
@@ -160,8 +159,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[10]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[10].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[10].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 12:
@@ -169,8 +168,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[11]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[11].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[11].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 13:
@@ -178,8 +177,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[12]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[12].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[12].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 14:
@@ -187,8 +186,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[13]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[13].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[13].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 15:
@@ -198,8 +197,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[0]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[0].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[0].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 16:
@@ -207,8 +206,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[1]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[1].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[1].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 17:
@@ -218,8 +217,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[2]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[2].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[2].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 18:
@@ -227,8 +226,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[3]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[3].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[3].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 19:
@@ -236,8 +235,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[4]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[4].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[4].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 20:
@@ -245,8 +244,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[5]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[5].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[5].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 21:
@@ -254,8 +253,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[6]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[6].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[6].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 22:
@@ -263,8 +262,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[7]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[7].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[7].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 23:
@@ -272,8 +271,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[8]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[8].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[8].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 24:
@@ -281,8 +280,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[9]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[9].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[9].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 25:
@@ -290,8 +289,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[10]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[10].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[10].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 26:
@@ -299,8 +298,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[11]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[11].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[11].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 27:
@@ -308,8 +307,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[12]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[12].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[12].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 28:
@@ -317,8 +316,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[13]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[13].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[13].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 29:
@@ -326,8 +325,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[0]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[0].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[0].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 30:
@@ -335,8 +334,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[1]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[1].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[1].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 31:
@@ -344,8 +343,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[2]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[2].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[2].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 32:
@@ -353,8 +352,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[3]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[3].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[3].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 33:
@@ -362,8 +361,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[4]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[4].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[4].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 34:
@@ -371,8 +370,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[5]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[5].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[5].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 35:
@@ -380,8 +379,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[6]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[6].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[6].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 36:
@@ -389,8 +388,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[7]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[7].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[7].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 37:
@@ -398,8 +397,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[8]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[8].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[8].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 38:
@@ -407,8 +406,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[9]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[9].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[9].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 39:
@@ -416,8 +415,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[10]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[10].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[10].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 40:
@@ -425,8 +424,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[11]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[11].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[11].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 41:
@@ -434,8 +433,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[12]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[12].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[12].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 42:
@@ -443,8 +442,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[13]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[13].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[13].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 43:
@@ -452,8 +451,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[0]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[0].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[0].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 44:
@@ -461,8 +460,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[1]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[1].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[1].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 45:
@@ -470,8 +469,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[2]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[2].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[2].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 46:
@@ -479,8 +478,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[3]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[3].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[3].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 47:
@@ -488,8 +487,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[4]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[4].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[4].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 48:
@@ -497,8 +496,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[5]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[5].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[5].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 49:
@@ -506,8 +505,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[6]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[6].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[6].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		case 50:
@@ -515,8 +514,8 @@ public class HUDManager : MonoBehaviour {
 			newTargetFruit = Instantiate (fruitthingHUD[7]);
 			posX = -850*GameControl.control.ratioX;
 			posY = -450*GameControl.control.ratioY;
-			fruitthingHUD[7].transform.position = new Vector3(posX,posY,0);
-			fruitthingHUD[7].transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
+			newTargetFruit.transform.position = new Vector3(posX,posY,0);
+			newTargetFruit.transform.localScale = new Vector3(1*GameControl.control.ratioX,1*GameControl.control.ratioY,0);
 			break;
 			
 		// Reached for any saved level outside 1 to 50, including 0 when the key is missing. Both

@@ -115,14 +115,17 @@ public class Monkey : MonoBehaviour {
 		// step.
 		gravity1.y = (gravity1.y * Time.deltaTime);
 		gravitystep.y = gravity1.y;
+		if (!isGrounded)
+			myVelocity = myVelocity + gravitystep;
+		transform.position = new Vector3 (transform.position.x, transform.position.y + myVelocity.y * Time.deltaTime, transform.position.z);
 
 		forwardMove.Set (1600f*RatioXwidth, 0, 0);
 		// At 1920 wide and deltaTime 0.02, the forward step is 32 units.
 		forwardStep = forwardMove * Time.deltaTime;
 
-		// Horizontal velocity is multiplied by 10.9 every frame, so it grows geometrically while
-		// nothing resets it.
-		myVelocity.Set(myVelocity.x * 10.9f, myVelocity.y, 0);
+		// Horizontal velocity is damped to 0.9 every frame, so it settles while walking and dies
+		// out when nothing pushes it.
+		myVelocity.Set(myVelocity.x * 0.9f, myVelocity.y, 0);
 
 		if (!isMoveleft && !isMoveright && !isJumpped) 
 		{
@@ -171,6 +174,7 @@ public class Monkey : MonoBehaviour {
 			isJumpleft = false;
 			isJumpright = false;
 			isOntheAir = false;
+			myVelocity.y = Mathf.Max (myVelocity.y, 0);
 		}
 		else 
 			isGrounded = false;
@@ -221,7 +225,7 @@ public class Monkey : MonoBehaviour {
 		forwardMove.Set (1600f*RatioXwidth, 0, 0);
 		forwardStep = forwardMove * Time.deltaTime;
 
-		myVelocity.Set(myVelocity.x * 10.9f, myVelocity.y, 0);
+		myVelocity.Set(myVelocity.x * 0.9f, myVelocity.y, 0);
 
 		if (!isMoveleft && !isMoveright && !isJumpped) 
 		{
@@ -290,11 +294,11 @@ public class Monkey : MonoBehaviour {
 			if (t.phase == TouchPhase.Began) {
 
 				isTouching = (true);
-				float X = t.position.x;
-				float Y = t.position.y;
+				float X = t.position.x - Screen.width / 2;
+				float Y = t.position.y - Screen.height / 2;
 
-				// Quadrants are tested on raw pixel positions, which are never negative, so only
-				// the "X > 0 and Y > 0" jump-right case can match in practice.
+				// Quadrants are tested on positions from the screen centre: lower right walks right,
+				// lower left faces left, and the upper halves jump.
 				if (0 < X && 0 > Y)
 				{
 					Vector3 playerscale = transform.localScale;
@@ -349,9 +353,9 @@ public class Monkey : MonoBehaviour {
 		stepVelocity = myVelocity * Time.deltaTime;
 		float playerWidth = GetComponent<SpriteRenderer> ().bounds.size.x / 2;
 
-		// Stops horizontal motion once the centre passes the screen width (scaled) minus half the
-		// sprite width.
-		if (transform.position.x > Screen.width*RatioXwidth - playerWidth) 
+		// Stops horizontal motion once the centre passes the right screen edge (half the width from
+		// the centre, in world units that are pixels) minus half the sprite width.
+		if (transform.position.x > Screen.width / 2 - playerWidth) 
 		{
 			stepVelocity.x = 0;
 		}

@@ -237,13 +237,14 @@ public class PlayerControl : UnityEngine.MonoBehaviour {
         {
             h = 0.0f;
         }
-        // Landing clears the airborne and jump-direction flags so a new jump can start.
+        // Landing clears the airborne and jump-direction flags so a new jump can start; idle plays
+        // unless a walk or a jump started this frame.
         if (grounded)
         {
             ontheair = false;
             jumpleft = false;
             jumpright = false;
-            if (!bwalk)
+            if (!bwalk && !jump)
             {
                 anim.Play("MidleAnimation");
             }
@@ -309,6 +310,7 @@ public class PlayerControl : UnityEngine.MonoBehaviour {
     {
         gameObject.GetComponent<UnityEngine.Renderer>().enabled = false;
         yield return new UnityEngine.WaitForSeconds(1.2f);
+        gameObject.GetComponent<UnityEngine.Renderer>().enabled = true;
 
     }
     public void LRotate()

@@ -11,8 +11,8 @@ public class ShowFinishMenuScript : UnityEngine.MonoBehaviour
 
     public void Showx()
     {
-        // Toggles rather than sets, so calling this while already paused resumes time.
-        UnityEngine.Time.timeScale = (UnityEngine.Time.timeScale == 1) ? 0 : 1;
+        // Pauses, also when called while already paused.
+        UnityEngine.Time.timeScale = 0;
         CanvasFinishMenu.SetActive(true);
         bt.SetActive(false);
     }

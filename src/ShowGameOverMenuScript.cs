@@ -13,7 +13,7 @@ public class ShowGameOverMenuScript : UnityEngine.MonoBehaviour
     {
         CanvasGameOverMenu.SetActive(true);
         bt.SetActive(false);
-        // Toggles pause, so a second call while at 0 sets time back to 1.
-        UnityEngine.Time.timeScale = (UnityEngine.Time.timeScale == 1) ? 0 : 1;
+        // Pauses, also when called a second time.
+        UnityEngine.Time.timeScale = 0;
     }
 }

@@ -167,9 +167,9 @@ public class fruitthing : MonoBehaviour
 			case 5:
 				LeanTween.rotate(this.gameObject, new Vector3(0, 0, 3720), 1.5f);
 				LTBezierPath myPath5 = new LTBezierPath(new Vector3[] { transform.position, new Vector3(-900 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0), new Vector3(300 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0), new Vector3(1000 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0) });
-				// Uses the animationCurve ease type with the LRotate completion in place of
+				// Uses the linear ease type with the LRotate completion in place of
 				// CheckTileBeneath. The rotation still returns to zero afterwards.
-				LeanTween.move(this.gameObject, myPath5.pts, 2.35f).setEase(LeanTweenType.animationCurve).setOnComplete(LRotate).setId(1);;
+				LeanTween.move(this.gameObject, myPath5.pts, 2.35f).setEase(LeanTweenType.linear).setOnComplete(LRotate).setId(1);;
 				// This second rotate also calls LRotate on completion. LRotate may therefore start
 				// more than once per catch, and each call eases rotation to zero.
 				LeanTween.rotate(this.gameObject, new Vector3(0, 0, 720), 1.5f).setEase(LeanTweenType.easeInElastic).setOnComplete(LRotate).setId(1);
@@ -404,7 +404,7 @@ public class fruitthing : MonoBehaviour
 			case 19:
 				LeanTween.rotate(this.gameObject, new Vector3(0, 0, 3720), 1.5f);
 				LTBezierPath myPath19 = new LTBezierPath(new Vector3[] { transform.position, new Vector3(-900 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0), new Vector3(300 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0), new Vector3(1000 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0) });
-				LeanTween.move(this.gameObject, myPath19.pts, 2.35f).setEase(LeanTweenType.animationCurve).setOnComplete(LRotate).setId(1); ;
+				LeanTween.move(this.gameObject, myPath19.pts, 2.35f).setEase(LeanTweenType.linear).setOnComplete(LRotate).setId(1); ;
 				LeanTween.rotate(this.gameObject, new Vector3(0, 0, 720), 1.5f).setEase(LeanTweenType.easeInElastic).setOnComplete(LRotate).setId(1);
 				scorex = ZPlayerPrefs.GetInt("score");
 				scorex = scorex + mylevel;
@@ -631,7 +631,7 @@ public class fruitthing : MonoBehaviour
 			case 33:
 				LeanTween.rotate(this.gameObject, new Vector3(0, 0, 3720), 1.5f);
 				LTBezierPath myPath33 = new LTBezierPath(new Vector3[] { transform.position, new Vector3(-900 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0), new Vector3(300 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0), new Vector3(1000 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0) });
-				LeanTween.move(this.gameObject, myPath33.pts, 2.35f).setEase(LeanTweenType.animationCurve).setOnComplete(LRotate).setId(1); ;
+				LeanTween.move(this.gameObject, myPath33.pts, 2.35f).setEase(LeanTweenType.linear).setOnComplete(LRotate).setId(1); ;
 				LeanTween.rotate(this.gameObject, new Vector3(0, 0, 720), 1.5f).setEase(LeanTweenType.easeInElastic).setOnComplete(LRotate).setId(1);
 				scorex = ZPlayerPrefs.GetInt("score");
 				scorex = scorex + mylevel;
@@ -859,7 +859,7 @@ public class fruitthing : MonoBehaviour
 			case 47:
 				LeanTween.rotate(this.gameObject, new Vector3(0, 0, 3720), 1.5f);
 				LTBezierPath myPath47 = new LTBezierPath(new Vector3[] { transform.position, new Vector3(-900 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0), new Vector3(300 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0), new Vector3(1000 * GameControl.control.ratioX, 500 * GameControl.control.ratioY, 0) });
-				LeanTween.move(this.gameObject, myPath47.pts, 2.35f).setEase(LeanTweenType.animationCurve).setOnComplete(LRotate).setId(1);;
+				LeanTween.move(this.gameObject, myPath47.pts, 2.35f).setEase(LeanTweenType.linear).setOnComplete(LRotate).setId(1);;
 				LeanTween.rotate(this.gameObject, new Vector3(0, 0, 720), 1.5f).setEase(LeanTweenType.easeInElastic).setOnComplete(LRotate).setId(1);
 				scorex = ZPlayerPrefs.GetInt("score");
 				scorex = scorex + mylevel;

@@ -48,8 +48,8 @@ public class helmetscript : MonoBehaviour {
 		int rat1 = 960;
 		int rat2 = 540;
         // This local pw hides the field, so the rest spot stays unchanged.
-        float pw = UnityEngine.Random.Range(-rat1 * GameControl.control.ratioX, rat1 * GameControl.control.ratioY);
-		float hight = UnityEngine.Random.Range(rat2 * GameControl.control.ratioX, (rat2 * 3) * GameControl.control.ratioY);
+        float pw = UnityEngine.Random.Range(-rat1 * GameControl.control.ratioX, rat1 * GameControl.control.ratioX);
+		float hight = UnityEngine.Random.Range(rat2 * GameControl.control.ratioY, (rat2 * 3) * GameControl.control.ratioY);
         transform.position = new Vector3(pw, hight, 0);
     }
     

@@ -112,11 +112,9 @@ public class kitchenthing : MonoBehaviour
                     GameControl.control.ShowScore();
                 }
 
-                // This runs whenever the player is airborne and enable is false, and that includes
-                // the call in which the stomp branch above has just cleared enable. In that case
-                // the level is added to the score a second time and a second moveX tween is
-                // started.
-                if (GameControl.control.checkgrounded == false && GameControl.control.enable == false)
+                // A later contact while the player is still airborne after a stomp, with enable
+                // false, scores the level once more and throws this item away too.
+                else if (GameControl.control.checkgrounded == false && GameControl.control.enable == false)
                 {
                     SoundManager.Instance.spring.Play();
                     scorex = ZPlayerPrefs.GetInt("score");
@@ -318,7 +316,7 @@ public class kitchenthing : MonoBehaviour
                                 // CheckTileBeneath. They also start a second rotate tween on top
                                 // of the one just above, so two rotations run on the object at
                                 // once.
-                                LeanTween.move(this.gameObject, ltPath.pts, 2.35f).setEase(LeanTweenType.animationCurve).setOnComplete(LRotate).setId(1);
+                                LeanTween.move(this.gameObject, ltPath.pts, 2.35f).setEase(LeanTweenType.linear).setOnComplete(LRotate).setId(1);
 
                                 LeanTween.rotate(this.gameObject, new Vector3(0, 0, 720), 1.5f).setEase(LeanTweenType.easeInElastic).setOnComplete(LRotate).setId(1);
 
@@ -496,7 +494,7 @@ public class kitchenthing : MonoBehaviour
 
 
                                 ltPath = new LTBezierPath(new Vector3[] { transform.position, new Vector3(-900f * GameControl.control.ratioX, 500f * GameControl.control.ratioY, 0f), new Vector3(300f * GameControl.control.ratioX, 500f * GameControl.control.ratioY, 0f), new Vector3(1000f * GameControl.control.ratioX, 500f * GameControl.control.ratioY, 0f) });
-                                LeanTween.move(this.gameObject, ltPath.pts, 2.35f).setEase(LeanTweenType.animationCurve).setOnComplete(LRotate).setId(1);
+                                LeanTween.move(this.gameObject, ltPath.pts, 2.35f).setEase(LeanTweenType.linear).setOnComplete(LRotate).setId(1);
 
                                 LeanTween.rotate(this.gameObject, new Vector3(0, 0, 720), 1.5f).setEase(LeanTweenType.easeInElastic).setOnComplete(LRotate).setId(1);
 
@@ -676,7 +674,7 @@ public class kitchenthing : MonoBehaviour
 
 
                                 ltPath = new LTBezierPath(new Vector3[] { transform.position, new Vector3(-900f * GameControl.control.ratioX, 500f* GameControl.control.ratioY, 0f), new Vector3(300f * GameControl.control.ratioX, 500f * GameControl.control.ratioY, 0f), new Vector3(1000f * GameControl.control.ratioX, 500f * GameControl.control.ratioY, 0f) });
-                                LeanTween.move(this.gameObject, ltPath.pts, 2.35f).setEase(LeanTweenType.animationCurve).setOnComplete(LRotate).setId(1);
+                                LeanTween.move(this.gameObject, ltPath.pts, 2.35f).setEase(LeanTweenType.linear).setOnComplete(LRotate).setId(1);
 
                                 LeanTween.rotate(this.gameObject, new Vector3(0, 0, 720), 1.5f).setEase(LeanTweenType.easeInElastic).setOnComplete(LRotate).setId(1);
 
@@ -856,7 +854,7 @@ public class kitchenthing : MonoBehaviour
 
 
                                 ltPath = new LTBezierPath(new Vector3[] { transform.position, new Vector3(-900f * GameControl.control.ratioX, 500f * GameControl.control.ratioY, 0f), new Vector3(300f* GameControl.control.ratioX, 500f * GameControl.control.ratioY, 0f), new Vector3(1000f * GameControl.control.ratioX, 500f * GameControl.control.ratioY, 0f) });
-                                LeanTween.move(this.gameObject, ltPath.pts, 2.35f).setEase(LeanTweenType.animationCurve).setOnComplete(LRotate).setId(1);
+                                LeanTween.move(this.gameObject, ltPath.pts, 2.35f).setEase(LeanTweenType.linear).setOnComplete(LRotate).setId(1);
 
                                 LeanTween.rotate(this.gameObject, new Vector3(0, 0, 720), 1.5f).setEase(LeanTweenType.easeInElastic).setOnComplete(LRotate).setId(1);
 

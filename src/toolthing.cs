@@ -119,10 +119,9 @@ public class toolthing : MonoBehaviour {
 					ZPlayerPrefs.Save ();
 					GameControl.control.ShowScore ();
 				}
-				// This runs after the stomp block in the same call. So a contact right after a
-				// stomp, while the player is still airborne with enable false, throws the obstacle
-				// again and adds the level's points again.
-				if (GameControl.control.checkgrounded == false && GameControl.control.enable==false) {
+				// A later contact, while the player is still airborne after a stomp with enable
+				// false, throws the obstacle and adds the level's points once.
+				else if (GameControl.control.checkgrounded == false && GameControl.control.enable==false) {
 					LeanTween.moveX(gameObject,8500*GameControl.control.ratioX,2)
 					.setEase(LeanTweenType.easeInOutQuad)
 					.setOnComplete(finish)
@@ -193,7 +192,7 @@ public class toolthing : MonoBehaviour {
 						// Here the move tween ends with LRotate instead of CheckTileBeneath. Both
 						// of those ease the rotation back to zero over 2.5 seconds.
 						LeanTween.move(gameObject, ltPath.pts, 2.35f)
-						.setEase(LeanTweenType.animationCurve)
+						.setEase(LeanTweenType.linear)
 						.setOnComplete(LRotate)
 						.setId(1);
 
@@ -353,7 +352,7 @@ public class toolthing : MonoBehaviour {
 								new Vector3 (1000*GameControl.control.ratioX, 500*GameControl.control.ratioY,0)
 							});
 						LeanTween.move(gameObject, ltPath.pts, 2.35f)
-						.setEase(LeanTweenType.animationCurve)
+						.setEase(LeanTweenType.linear)
 						.setOnComplete(LRotate)
 						.setId(1);
 
@@ -517,7 +516,7 @@ public class toolthing : MonoBehaviour {
 								new Vector3 (1000*GameControl.control.ratioX, 500*GameControl.control.ratioY,0)
 							});
 						LeanTween.move(gameObject, ltPath.pts, 2.35f)
-						.setEase(LeanTweenType.animationCurve)
+						.setEase(LeanTweenType.linear)
 						.setOnComplete(LRotate)
 						.setId(1);
 
@@ -681,7 +680,7 @@ public class toolthing : MonoBehaviour {
 								new Vector3 (1000*GameControl.control.ratioX, 500*GameControl.control.ratioY,0)
 							});
 						LeanTween.move(gameObject, ltPath.pts, 2.35f)
-						.setEase(LeanTweenType.animationCurve)
+						.setEase(LeanTweenType.linear)
 						.setOnComplete(LRotate)
 						.setId(1);
 
@@ -844,7 +843,7 @@ public class toolthing : MonoBehaviour {
 								new Vector3 (1000*GameControl.control.ratioX, 500*GameControl.control.ratioY,0)
 							});
 						LeanTween.move(gameObject, ltPath.pts, 2.35f)
-						.setEase(LeanTweenType.animationCurve)
+						.setEase(LeanTweenType.linear)
 						.setOnComplete(LRotate)
 						.setId(1);
 

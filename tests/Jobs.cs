@@ -51,6 +51,10 @@ public class Jobs : Play
         Assert.False(Monkey.GetComponent<PlayerControl>().grounded);
         Do("wait 2");
         Assert.True(Monkey.GetComponent<PlayerControl>().grounded);
+        Monkey.GetComponent<PlayerControl>().StartCoroutine("Blink");
+        Assert.False(Monkey.GetComponent<SpriteRenderer>().enabled);
+        Do("wait 1.5");
+        Assert.True(Monkey.GetComponent<SpriteRenderer>().enabled);
     }
 
     [Fact]
@@ -85,7 +89,7 @@ public class Jobs : Play
     {
         Playing();
         Stomp(All<kitchenthing>()[0]);
-        Assert.True(Saved("score") >= 2);
+        Assert.Equal(2, Saved("score"));
         Assert.True(Monkey.GetComponent<Rigidbody2D>().velocity.y > 1000);
         Assert.Equal((70, 20), (Saved("helmet"), Saved("umbrella")));
         Assert.Contains("spring", Heard());
@@ -100,7 +104,7 @@ public class Jobs : Play
         Assert.Equal((49, "49"), (Saved("shield"), Hud(c => c.ShieldTextobj)));
         Do("wait 2");
         Stomp(tools[1]);
-        Assert.True(Saved("score") >= 2);
+        Assert.Equal(2, Saved("score"));
         Assert.Equal(49, Saved("shield"));
     }
 
@@ -221,6 +225,11 @@ public class Jobs : Play
         Do("click CanvasStorePromptMenu Back");
         Assert.Equal(1, Time.timeScale);
         Assert.True(Open("btnGameScene"));
+        Do("click CanvasStorePromptMenu SetActive true");
+        Assert.Equal(0, Time.timeScale);
+        Assert.False(Open("btnGameScene"));
+        Do("click CanvasStorePromptMenu Back");
+        Assert.Equal(1, Time.timeScale);
     }
 
     [Fact]
@@ -267,7 +276,7 @@ public class Jobs : Play
     }
 
     [Fact]
-    public void TheOlderMonkeyMovesRightOnItsGuiButtonAndSpace()
+    public void TheOlderMonkeyMovesRightOnItsGuiButtonSpaceAndALowerRightTouchAndJumpsOnAnUpperTouch()
     {
         Start();
         Transform old = GameObject.Find("OldMonkey").transform;
@@ -275,8 +284,17 @@ public class Jobs : Play
         Do("gui move");
         Assert.True(old.position.x > x);
         x = old.position.x;
-        Do("key Space 0.04");
+        Do("key Space 1");
+        Assert.InRange(old.position.x, x + 50, x + 500);
+        Do("touch 300 900 0.1", "wait 0.5");
+        Assert.True(old.position.y > 300);
+        Do("wait 4");
+        Assert.InRange(old.position.y, 100, 150);
+        x = old.position.x;
+        Do("touch 1500 200 0.1");
         Assert.True(old.position.x > x);
+        Do("wait 12");
+        Assert.InRange(old.position.x, 900, 960);
     }
 
     [Fact]

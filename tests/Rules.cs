@@ -75,6 +75,7 @@ public class Rules : Play
         Assert.True(Monkey.transform.position.y > ground + 20);
         Do("wait 2", "touch 300 900 0.1");
         Assert.True(Monkey.transform.position.y > ground + 20);
+        Assert.Equal("MonkeyJumpAnimation", Monkey.GetComponent<Animator>().state);
     }
 
     [Fact]
@@ -134,6 +135,11 @@ public class Rules : Play
         Assert.NotNull(GameObject.Find("bg1(Clone)"));
         Assert.NotNull(GameObject.Find("BananaHUD(Clone)"));
         Assert.Null(GameObject.Find("bg2(Clone)"));
+        Save("level", 10);
+        GameControl.control.HudManagerNextLevel = true;
+        Do("wait 0.1");
+        Transform orange = GameObject.Find("OrangeHUD(Clone)").transform;
+        Assert.Equal((-850, -450), (orange.position.x, orange.position.y));
         Save("level", 0);
         GameControl.control.FruitMgrNextLevel = GameControl.control.KitchenMgrNextLevel = true;
         Do("wait 0.1");

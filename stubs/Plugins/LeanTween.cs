@@ -7,7 +7,7 @@ using UnityEngine;
 public enum LeanTweenType
 {
     linear, easeOutQuad, easeInOutQuad, easeInBack, easeInCirc, easeInElastic, easeOutBounce, easeInOutBounce,
-    easeShake, easeSpring, clamp, animationCurve,
+    easeShake, easeSpring, clamp,
 }
 
 public class LTBezierPath

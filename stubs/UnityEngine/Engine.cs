@@ -20,6 +20,7 @@ namespace UnityEngine
         internal static readonly List<Object> doomed = new List<Object>();
         static readonly HashSet<Component> awoken = new HashSet<Component>(ReferenceEqualityComparer.Instance);
         static readonly HashSet<Component> started = new HashSet<Component>(ReferenceEqualityComparer.Instance);
+        static readonly HashSet<Component> enabledLive = new HashSet<Component>(ReferenceEqualityComparer.Instance);
         static readonly List<Routine> routines = new List<Routine>();
         static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
         static int frame;
@@ -41,6 +42,7 @@ namespace UnityEngine
             doomed.Clear();
             awoken.Clear();
             started.Clear();
+            enabledLive.Clear();
             routines.Clear();
             exceptions.Clear();
             Physics2D.touching.Clear();
@@ -72,6 +74,11 @@ namespace UnityEngine
             foreach (MonoBehaviour b in Live())
                 if (awoken.Add(b))
                     Call(b, "Awake");
+            // OnEnable runs for each script that has come live since the last frame.
+            enabledLive.IntersectWith(Live());
+            foreach (MonoBehaviour b in Live())
+                if (enabledLive.Add(b))
+                    Call(b, "OnEnable");
             foreach (MonoBehaviour b in Live())
                 if (started.Add(b))
                     Call(b, "Start");

@@ -94,7 +94,7 @@ public class kitchenthing : MonoBehaviour
                     other.gameObject.GetComponent<Rigidbody2D>().AddForce(new Vector2(0, 70000));
                     // The jump effect is kept so that testp can destroy it on respawn. Only the
                     // newest instance is referenced.
-                    Objectpsjump = (GameObject)Instantiate(psjump, other.gameObject.transform.position, Quaternion.identity);
+                    Objectpsjump = Instantiate(psjump, other.gameObject.transform.position, Quaternion.identity);
                     // Spins the player four full turns. LRotate then turns the player's rotation
                     // back to 0, using the player object passed in.
                     LeanTween.rotate(other.gameObject, new Vector3(0, 0, 1440), 0.5f).setEase(LeanTweenType.easeInElastic).setOnComplete(LRotate).setId(1);
@@ -931,7 +931,7 @@ public class kitchenthing : MonoBehaviour
                         // Only the helmet branch spawns this effect. The reference is kept so that
                         // testp can destroy it when the item respawns. A later spawn overwrites
                         // the reference, so only the newest instance is held.
-                        Objectpskitchenthing = (GameObject)Instantiate(pskitchenthing, other.gameObject.transform.position, Quaternion.identity);
+                        Objectpskitchenthing = Instantiate(pskitchenthing, other.gameObject.transform.position, Quaternion.identity);
                     }
 
                     else if (umbrella > 0)

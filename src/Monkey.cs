@@ -83,24 +83,23 @@ public class Monkey : MonoBehaviour {
 			// Second-jump impulse: the y velocity is then overwritten with 300 anyway, so the
 			// added force never reaches the result.
 			jumpforce1.Set (0, 610f*RatioYheight, 0);
-			float test	= 300f;
 
 			myVelocity = myVelocity + jumpforce1;
-			v1.Set(myVelocity.x, test, 0);
+			v1.Set(myVelocity.x, jumpCutoff, 0);
 			myVelocity = v1;
 
 		} else {
 			jumpforce2.Set(0,810f*RatioYheight,0);
-			float test2 =  400f;
+			float jumpSpeedCap = 400f;
 			// A jump impulse is applied only while grounded; once airborne, upward speed is
 			// clamped to 400.
 			if(isJumpped && isGrounded)
 			{
 				myVelocity = myVelocity + jumpforce2;
 			}
-			else if (isJumpped && myVelocity.y > test2)
+			else if (isJumpped && myVelocity.y > jumpSpeedCap)
 			{
-				v2.Set(myVelocity.x, test2, 0);
+				v2.Set(myVelocity.x, jumpSpeedCap, 0);
 				myVelocity = v2;
 			}
 			
@@ -193,22 +192,21 @@ public class Monkey : MonoBehaviour {
 		{
 			bsecondjump = false;
 			jumpforce1.Set (0, 610f*RatioYheight, 0);
-			float test	= 300f;
 
 			myVelocity = myVelocity + jumpforce1;
-			v1.Set(myVelocity.x, test, 0);
+			v1.Set(myVelocity.x, jumpCutoff, 0);
 			myVelocity = v1;
 
 		} else {
 			jumpforce2.Set(0,810f*RatioYheight,0);
-			float test2 =  400f;
+			float jumpSpeedCap = 400f;
 			if(isJumpped && isGrounded)
 			{
 				myVelocity = myVelocity + jumpforce2;
 			}
-			else if (isJumpped && myVelocity.y > test2)
+			else if (isJumpped && myVelocity.y > jumpSpeedCap)
 			{
-				v2.Set(myVelocity.x, test2, 0);
+				v2.Set(myVelocity.x, jumpSpeedCap, 0);
 				myVelocity = v2;
 			}
 
@@ -293,7 +291,7 @@ public class Monkey : MonoBehaviour {
 		{
 			if (t.phase == TouchPhase.Began) {
 
-				isTouching = (true);
+				isTouching = true;
 				float X = t.position.x - Screen.width / 2;
 				float Y = t.position.y - Screen.height / 2;
 

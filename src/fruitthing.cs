@@ -26,11 +26,11 @@ public class fruitthing : MonoBehaviour
 	{
 		// Random.Range with ints excludes the upper bound. For example, with fixwidthhalf at 300,
 		// x falls in -300..299.
-		int xaaa = UnityEngine.Random.Range(-NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf);
+		int randx = UnityEngine.Random.Range(-NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf);
 		// The first spawn spreads height over fixheighthalf to six times that. For example, 400
 		// gives y in 400..2399. Respawns in testp use a narrower band.
-		int yaaa = UnityEngine.Random.Range(NewBehaviourScript.fixheighthalf, NewBehaviourScript.fixheighthalf * 6);
-		transform.position = new Vector3(xaaa, yaaa, 0);
+		int randy = UnityEngine.Random.Range(NewBehaviourScript.fixheighthalf, NewBehaviourScript.fixheighthalf * 6);
+		transform.position = new Vector3(randx, randy, 0);
 		// Sizes the item by the screen ratios so it matches the layout on any resolution. The z
 		// scale is 0.
 		this.transform.localScale = new Vector3(1 * GameControl.control.ratioX, 1 * GameControl.control.ratioY, 0f);
@@ -961,11 +961,11 @@ public class fruitthing : MonoBehaviour
     /// </summary>
     public void testp()
     {
-		int xaaa = UnityEngine.Random.Range(-NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf);
+		int randx = UnityEngine.Random.Range(-NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf);
 		// The respawn height band is fixheighthalf to three times that, which is narrower than the
 		// first spawn's six times. For example, 400 gives y in 400..1199.
-		int yaaa = UnityEngine.Random.Range(NewBehaviourScript.fixheighthalf, NewBehaviourScript.fixheighthalf *3);
-		transform.position = new Vector3(xaaa, yaaa, 0);
+		int randy = UnityEngine.Random.Range(NewBehaviourScript.fixheighthalf, NewBehaviourScript.fixheighthalf *3);
+		transform.position = new Vector3(randx, randy, 0);
 	}
 
 }

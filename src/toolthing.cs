@@ -20,28 +20,28 @@ public class toolthing : MonoBehaviour {
 		audioSource = GetComponent<AudioSource>();
 		// The same placement rules as in testp, so the first position follows the same spread as
 		// every later one.
-		int hlf0 = Random.Range(0, 2);
-		// hlf0 of 1 puts the obstacle low, at -0.5555 of fixheighthalf. Otherwise y is 0, since 0
+		int lowRow = Random.Range(0, 2);
+		// lowRow of 1 puts the obstacle low, at -0.5555 of fixheighthalf. Otherwise y is 0, since 0
 		// times -0.5555 is 0.
-		float t1 = hlf0 == 1 ? NewBehaviourScript.fixheighthalf*-0.5555f : 0 * -0.5555f;
+		float y = lowRow == 1 ? NewBehaviourScript.fixheighthalf*-0.5555f : 0 * -0.5555f;
 		// Random.Range with int arguments excludes the upper bound. With a fixwidthhalf of 960,
 		// the low spot spawns at x 960 to 6719 and the middle spot at x 6720 to 13439, so the
 		// obstacle always starts right of the screen edge at fixwidthhalf.
-		int t23 = hlf0 == 1 ? Random.Range(NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf * 7) : Random.Range(NewBehaviourScript.fixwidthhalf * 7, NewBehaviourScript.fixwidthhalf * 14);
+		int x = lowRow == 1 ? Random.Range(NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf * 7) : Random.Range(NewBehaviourScript.fixwidthhalf * 7, NewBehaviourScript.fixwidthhalf * 14);
 		// Levels below 11, and levels 31 to 40 below, always use the low row and the near x range,
 		// overriding the random pick.
 		if (ZPlayerPrefs.GetInt("level") < 11) {
-			t1 = NewBehaviourScript.fixheighthalf * -0.5555f;
-			t23 = Random.Range(NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf * 7);
+			y = NewBehaviourScript.fixheighthalf * -0.5555f;
+			x = Random.Range(NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf * 7);
 			// платформа только внизу экрана
 		}
 		if (30 < ZPlayerPrefs.GetInt("level") && ZPlayerPrefs.GetInt("level") < 41) { //31 - 40
-			t1 = NewBehaviourScript.fixheighthalf * -0.5555f;
-			t23 = Random.Range(NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf * 7);
+			y = NewBehaviourScript.fixheighthalf * -0.5555f;
+			x = Random.Range(NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf * 7);
 			// платформа только внизу экрана
 		}
 
-		transform.position = new Vector3(t23, t1, 0);
+		transform.position = new Vector3(x, y, 0);
 		// This is integer division. A fixwidthhalf of 960 gives 1920 / 1920 = 1, and any
 		// fixwidthhalf below 960 gives 0.
 		ratioWidth = NewBehaviourScript.fixwidthhalf * 2 / 1920; // ратио ширины
@@ -907,14 +907,14 @@ public class toolthing : MonoBehaviour {
 					// umbrella, and only with neither does the run end. Each hit takes away at
 					// most one item.
 					SoundManager.Instance.soundEffectAudioTools.Play();
-					int un5 = ZPlayerPrefs.GetInt ("umbrella");
-					int ush = ZPlayerPrefs.GetInt ("shield");
+					int umbrellas = ZPlayerPrefs.GetInt ("umbrella");
+					int shields = ZPlayerPrefs.GetInt ("shield");
 
 					// The decremented count is saved right away, so a shield used up here stays
 					// used up even if the game is closed.
-					if (ush > 0) {
-						ush--;
-						ZPlayerPrefs.SetInt ("shield", ush);
+					if (shields > 0) {
+						shields--;
+						ZPlayerPrefs.SetInt ("shield", shields);
 						ZPlayerPrefs.Save ();
 						audioSource.PlayOneShot(SoundManager.Instance.NFFchoicebad);
 						SoundManager.Instance.scream.Play();
@@ -926,9 +926,9 @@ public class toolthing : MonoBehaviour {
 						// Only a shield hit spawns this particle object. It is kept in a field so
 						// testp can destroy it when the obstacle is recycled.
 						Objectpstools = Instantiate (pstools, other.gameObject.transform.position, Quaternion.identity);
-					} else if (un5 > 0) {
-						un5--;
-						ZPlayerPrefs.SetInt ("umbrella", un5);
+					} else if (umbrellas > 0) {
+						umbrellas--;
+						ZPlayerPrefs.SetInt ("umbrella", umbrellas);
 						ZPlayerPrefs.Save ();
 						audioSource.PlayOneShot(SoundManager.Instance.NFFchoicebad);
 						SoundManager.Instance.scream.Play();
@@ -940,8 +940,8 @@ public class toolthing : MonoBehaviour {
 					} else {
 						// The score is submitted to the leaderboard before the game over menu is
 						// shown. Both tagged objects must exist in the scene.
-						GameObject addscore2 = GameObject.FindGameObjectWithTag("TagGameObjectLeaderboard");
-						addscore2.GetComponent<AndroidLeaderboardScript> ().OnAddScoreToLeaderBorad ();
+						GameObject leaderboard = GameObject.FindGameObjectWithTag("TagGameObjectLeaderboard");
+						leaderboard.GetComponent<AndroidLeaderboardScript> ().OnAddScoreToLeaderBorad ();
 						GameObject showgameovermenu = GameObject.FindGameObjectWithTag("TagShowGameOverMenuObject");
 						showgameovermenu.GetComponent<ShowGameOverMenuScript>().Show();
 					}
@@ -975,25 +975,25 @@ public class toolthing : MonoBehaviour {
 	/// same rules as Start, so the first spawn and every later one follow the same level rules.
 	/// </summary>
 	public void testp() {
-		int t23;
+		int x;
 
-		int hlf0 = Random.Range (0, 2); // разброс инициализаций
-		// y is either the low row or 0. Which one is picked depends on hlf0.
-		float t1 = hlf0 == 1 ? NewBehaviourScript.fixheighthalf * -0.5555f : 0 * -0.5555f; // высота
+		int lowRow = Random.Range (0, 2); // разброс инициализаций
+		// y is either the low row or 0. Which one is picked depends on lowRow.
+		float y = lowRow == 1 ? NewBehaviourScript.fixheighthalf * -0.5555f : 0 * -0.5555f; // высота
 		// Here too the int Random.Range excludes its upper bound. Both ranges start at or beyond
 		// fixwidthhalf, which keeps the new spot off screen to the right.
-		t23 = hlf0 == 1 ? Random.Range (NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf * 7) : Random.Range (NewBehaviourScript.fixwidthhalf * 7,NewBehaviourScript.fixwidthhalf * 14); // новая позиция
+		x = lowRow == 1 ? Random.Range (NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf * 7) : Random.Range (NewBehaviourScript.fixwidthhalf * 7,NewBehaviourScript.fixwidthhalf * 14); // новая позиция
 		// Levels 1 to 10 and 31 to 40 override the random pick with the low row and the near
 		// range.
 		if (ZPlayerPrefs.GetInt ("level") < 11) {
-			t1 = NewBehaviourScript.fixheighthalf*-0.5555f; // платформа только внизу экрана
-			t23 = Random.Range (NewBehaviourScript.fixwidthhalf*1, NewBehaviourScript.fixwidthhalf*7);
+			y = NewBehaviourScript.fixheighthalf*-0.5555f; // платформа только внизу экрана
+			x = Random.Range (NewBehaviourScript.fixwidthhalf*1, NewBehaviourScript.fixwidthhalf*7);
 		}
 		if (30 < ZPlayerPrefs.GetInt ("level") && ZPlayerPrefs.GetInt ("level") < 41) {  //31 - 40
-			t1 = NewBehaviourScript.fixheighthalf*-0.5555f; // платформа только внизу экрана
-			t23 = Random.Range (NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf*7);
+			y = NewBehaviourScript.fixheighthalf*-0.5555f; // платформа только внизу экрана
+			x = Random.Range (NewBehaviourScript.fixwidthhalf, NewBehaviourScript.fixwidthhalf*7);
 		}
-			transform.position = new Vector3 (t23, t1, 0);
+			transform.position = new Vector3 (x, y, 0);
 			// Unity's overloaded bool check is false both for null and for an object already
 			// destroyed, so this is safe to call before either particle object has been spawned.
 			if (Objectpstools) {

@@ -72,12 +72,12 @@ public class kitchenthing : MonoBehaviour
             {
                 // Stomp test. It compares the player's lower edge with this item's upper edge,
                 // using 80% of each half-height so that a glancing side contact does not count.
-                // For example, a player at y 100 with a sprite 50 tall gives h = 100 - 25*0.8 =
-                // 80, and an item at y 50 with a sprite 40 tall gives k = 50 + 20*0.8 = 66. Since
-                // 80 > 66, this is a stomp.
-                double h = other.gameObject.transform.position.y - (other.gameObject.GetComponent<SpriteRenderer>().sprite.bounds.size.y / 2) * 0.8;                
-                double k = transform.position.y + (this.GetComponent<SpriteRenderer>().sprite.bounds.size.y / 2)* 0.8;
-                if (h>k)
+                // For example, a player at y 100 with a sprite 50 tall gives playerBottom = 100 -
+                // 25*0.8 = 80, and an item at y 50 with a sprite 40 tall gives itemTop = 50 +
+                // 20*0.8 = 66. Since 80 > 66, this is a stomp.
+                double playerBottom = other.gameObject.transform.position.y - (other.gameObject.GetComponent<SpriteRenderer>().sprite.bounds.size.y / 2) * 0.8;                
+                double itemTop = transform.position.y + (this.GetComponent<SpriteRenderer>().sprite.bounds.size.y / 2)* 0.8;
+                if (playerBottom>itemTop)
                 {
                    
                 
@@ -921,8 +921,8 @@ public class kitchenthing : MonoBehaviour
 
                         // Requires an active object tagged Taghelmet that has helmetscript
                         // attached.
-                        GameObject mytag = GameObject.FindGameObjectWithTag("Taghelmet");
-                        mytag.GetComponent<helmetscript>().hit(
+                        GameObject helmetIcon = GameObject.FindGameObjectWithTag("Taghelmet");
+                        helmetIcon.GetComponent<helmetscript>().hit(
                             transform.position);
                         // Refreshes the helmet display after the saved count changes.
                         GameControl.control.ShowHelmet();
@@ -946,8 +946,8 @@ public class kitchenthing : MonoBehaviour
 
                         // Requires an active object tagged Tagumbralla that has umbrallascript
                         // attached.
-                        GameObject mytag = GameObject.FindGameObjectWithTag("Tagumbralla");
-                        mytag.GetComponent<umbrallascript>().hit(
+                        GameObject umbrellaIcon = GameObject.FindGameObjectWithTag("Tagumbralla");
+                        umbrellaIcon.GetComponent<umbrallascript>().hit(
                              transform.position);
                         // Refreshes the umbrella display after the saved count changes.
                         GameControl.control.ShowUmbrella();

@@ -30,7 +30,7 @@ public class helmetscript : MonoBehaviour {
         // The path starts at the current position and its last point is the rest spot, so the
         // helmet always lands back where Start put it.
         LTBezierPath ltPath = new LTBezierPath(new Vector3[] { transform.position, new Vector3(pw,ph,0), new Vector3(  2*GameControl.control.ratioX,  10 * GameControl.control.ratioY,0),  new Vector3(pw, ph,0)});
-        LeanTween.move(gameObject,ltPath.pts,(1*0.8f)).setEase(LeanTweenType.easeInOutQuad);
+        LeanTween.move(gameObject,ltPath.pts,0.8f).setEase(LeanTweenType.easeInOutQuad);
        
     }
     public void tt()
@@ -45,12 +45,9 @@ public class helmetscript : MonoBehaviour {
     }
     public void testp()
     {
-		int rat1 = 960;
-		int rat2 = 540;
-        // This local pw hides the field, so the rest spot stays unchanged.
-        float pw = UnityEngine.Random.Range(-rat1 * GameControl.control.ratioX, rat1 * GameControl.control.ratioX);
-		float hight = UnityEngine.Random.Range(rat2 * GameControl.control.ratioY, (rat2 * 3) * GameControl.control.ratioY);
-        transform.position = new Vector3(pw, hight, 0);
+        float x = UnityEngine.Random.Range(-960 * GameControl.control.ratioX, 960 * GameControl.control.ratioX);
+		float y = UnityEngine.Random.Range(540 * GameControl.control.ratioY, 1620 * GameControl.control.ratioY);
+        transform.position = new Vector3(x, y, 0);
     }
     
 }

@@ -30,10 +30,10 @@ public class PlayerControl : UnityEngine.MonoBehaviour {
     public bool grounded = false;
     private UnityEngine.Animator anim;
     // Game object for animation of monkey
-	UnityEngine.GameObject g;
+	UnityEngine.GameObject idleObject;
     // Game object spatula of idle(standing) animation.
-    UnityEngine.GameObject tempg;
-	UnityEngine.Animation a;
+    UnityEngine.GameObject panObject;
+	UnityEngine.Animation idleAnimation;
     float ratiojumpforce;
     float ratiomove;
     float x_min;
@@ -50,9 +50,9 @@ public class PlayerControl : UnityEngine.MonoBehaviour {
         groundCheck = transform.Find("groundCheck");
         anim = gameObject.GetComponent<UnityEngine.Animator>(); // get animator component
 
-        g = UnityEngine.GameObject.Find("idle1");
-        tempg = UnityEngine.GameObject.Find("pan1");
-        a = g.GetComponent<UnityEngine.Animation>();
+        idleObject = UnityEngine.GameObject.Find("idle1");
+        panObject = UnityEngine.GameObject.Find("pan1");
+        idleAnimation = idleObject.GetComponent<UnityEngine.Animation>();
 	}
 
     // Use this for initialization

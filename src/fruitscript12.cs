@@ -36,10 +36,10 @@ public class fruitscript12 : MonoBehaviour
 
     public void CheckTileBeneath()
     {
-        LTBezierPath a1 = new LTBezierPath(new Vector3[] 
+        LTBezierPath ltPath = new LTBezierPath(new Vector3[] 
 	    { transform.position, new Vector3(pw,ph, 0),new Vector3(2,10,0), new Vector3(pw,ph, 0),
           });
-        LeanTween.move(gameObject, a1.pts, 0.8f).setEase(LeanTweenType.easeInOutQuad);
+        LeanTween.move(gameObject, ltPath.pts, 0.8f).setEase(LeanTweenType.easeInOutQuad);
     }
 
     public void tt()
@@ -60,9 +60,9 @@ public class fruitscript12 : MonoBehaviour
 
     public void testp()
     {
-        int a = UnityEngine.Random.Range(-960, 960);
-        int b = UnityEngine.Random.Range(540, 1620);
+        int x = UnityEngine.Random.Range(-960, 960);
+        int y = UnityEngine.Random.Range(540, 1620);
 
-        transform.position = new Vector3(a,b, 0);
+        transform.position = new Vector3(x,y, 0);
     }
 }

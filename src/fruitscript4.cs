@@ -33,10 +33,10 @@ public class fruitscript4 : MonoBehaviour
     public void CheckTileBeneath()
     {
         // Curves from the current position back to the start corner, bent toward (2,10).
-        LTBezierPath a1 = new LTBezierPath(new Vector3[] 
+        LTBezierPath ltPath = new LTBezierPath(new Vector3[] 
 	    { transform.position, new Vector3(pw,ph, 0),new Vector3(2,10,0), new Vector3(pw,ph, 0),
           });
-        LeanTween.move(gameObject, a1.pts, 0.8f).setEase(LeanTweenType.easeInOutQuad);
+        LeanTween.move(gameObject, ltPath.pts, 0.8f).setEase(LeanTweenType.easeInOutQuad);
     }
 
     public void tt()
@@ -57,10 +57,10 @@ public class fruitscript4 : MonoBehaviour
 
     public void testp()
     {
-        int a = UnityEngine.Random.Range(-960, 960);
+        int x = UnityEngine.Random.Range(-960, 960);
         // The max is exclusive, so x is -960..959 and y is 540..1619, unscaled.
-        int b = UnityEngine.Random.Range(540, 1620);
+        int y = UnityEngine.Random.Range(540, 1620);
 
-        transform.position = new Vector3(a,b, 0);
+        transform.position = new Vector3(x,y, 0);
     }
 }

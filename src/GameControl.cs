@@ -150,7 +150,7 @@ public class GameControl : MonoBehaviour
 				// Levels 1 to 50 advance normally; reaching 51 means the last level was just
 				// cleared.
 				if (levelVal < 51) {
-					StartCoroutine("DoSomething");
+					StartCoroutine("StartNextLevel");
 				}
                 else if (levelVal > 50)
                 {
@@ -160,7 +160,7 @@ public class GameControl : MonoBehaviour
                     target = 1;
                     GameObject obj = GameObject.FindGameObjectWithTag("TagShowFinishMenuObject");
                     obj.GetComponent<ShowFinishMenuScript>().Showx();
-                    StartCoroutine("DoSomething");
+                    StartCoroutine("StartNextLevel");
                 }
                 //finally, save this value as an int under the key level
                 ZPlayerPrefs.SetInt("level", levelVal);
@@ -189,7 +189,7 @@ public class GameControl : MonoBehaviour
         LeanTween.scale(LevelTextobj.rectTransform, new Vector2(1, 1), 2f);
     }
     
-    IEnumerator DoSomething()
+    IEnumerator StartNextLevel()
     {
         bgo = false;
         // Setting target to 1 first stops Update from seeing target < 1 again and advancing more
